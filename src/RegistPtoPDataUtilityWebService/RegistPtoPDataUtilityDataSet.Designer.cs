@@ -14,12 +14,300 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistPtoPDataUtilityWebService {
     [global::System.Xml.Serialization.XmlRootAttribute("RegistPtoPDataUtilityDataSet")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class RegistPtoPDataUtilityDataSet : global::System.Data.DataSet {
+        private F_W_JOURDataTable tableF_W_JOUR;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public RegistPtoPDataUtilityDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars() {
+            this.tableF_W_JOUR = ((F_W_JOURDataTable)(base.Tables["F_W_JOUR"]));
+            if ((this.tableF_W_JOUR != null)) {
+                this.tableF_W_JOUR.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "RegistPtoPDataUtilityDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/RegistPtoPDataUtilityDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableF_W_JOUR = new F_W_JOURDataTable();
+            base.Tables.Add(this.tableF_W_JOUR);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            RegistPtoPDataUtilityDataSet ds = new RegistPtoPDataUtilityDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void F_W_JOURRowChangeEventHandler(object sender, F_W_JOURRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class F_W_JOURDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnSEQ_JOURLOG;
+            
+            private global::System.Data.DataColumn columnIS_DELETED;
+            
+            private global::System.Data.DataColumn columnIS_CPJOUR;
+            
+            private global::System.Data.DataColumn columnYMD_TR;
+            
+            private global::System.Data.DataColumn columnIS_ACTIVE;
+            
+            private global::System.Data.DataColumn columnIS_CLOSED;
+            
+            private global::System.Data.DataColumn columnIS_NETCMTX;
+            
+            private global::System.Data.DataColumn columnIS_TCLADJ;
+            
+            private global::System.Data.DataColumn columnSEQ_JOURINPSTYLE;
+            
+            private global::System.Data.DataColumn columnSEQ_JOURDISPSTYLE;
+            
+            private global::System.Data.DataColumn columnIS_APPROVED;
+            
+            private global::System.Data.DataColumn columnNM_APPROVEDUSER;
+            
+            private global::System.Data.DataColumn columnNO_INP;
+            
+            private global::System.Data.DataColumn columnJOURNO_ORG;
+            
+            private global::System.Data.DataColumn columnJOURNO;
+            
+            private global::System.Data.DataColumn columnAUXJOURNO;
+            
+            private global::System.Data.DataColumn columnINITWD_COOPSYS;
+            
+            private global::System.Data.DataColumn columnJOURNO_READ;
+            
+            private global::System.Data.DataColumn columnVOUNO;
+            
+            private global::System.Data.DataColumn columnORDENTRY;
+            
+            private global::System.Data.DataColumn columnYMD_INP_DISP;
+            
+            private global::System.Data.DataColumn columnNM_INPUSER;
+            
+            private global::System.Data.DataColumn columnTPTN_ORG;
+            
+            private global::System.Data.DataColumn columnTPTN;
+            
+            private global::System.Data.DataColumn columnTBPTN_ORG;
+            
+            private global::System.Data.DataColumn columnTBPTN;
+            
+            private global::System.Data.DataColumn columnCD_DEP_DC;
+            
+            private global::System.Data.DataColumn columnNM_DEP_DC;
+            
+            private global::System.Data.DataColumn columnCD_DEP4BAL_DC;
+            
+            private global::System.Data.DataColumn columnCD_ACCT_DC;
+            
+            private global::System.Data.DataColumn columnNM_ACCT_DC;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT_DC_ORG;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT_DC;
+            
+            private global::System.Data.DataColumn columnNM_AUXACCT_DC;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT4BAL_DC;
+            
+            private global::System.Data.DataColumn columnCD_CSTM4BAL_DC;
+            
+            private global::System.Data.DataColumn columnSEQ_ACCTDIMGR_DC1;
+            
+            private global::System.Data.DataColumn columnCD_ACCTDIM_DC1;
+            
+            private global::System.Data.DataColumn columnSEQ_ACCTDIMGR_DC2;
+            
+            private global::System.Data.DataColumn columnCD_ACCTDIM_DC2;
+            
+            private global::System.Data.DataColumn columnSEQ_ACCTDIMGR_DC3;
+            
+            private global::System.Data.DataColumn columnCD_ACCTDIM_DC3;
+            
+            private global::System.Data.DataColumn columnCNT_JOURDEPBD_DC;
+            
+            private global::System.Data.DataColumn columnCD_PROJ_DC;
+            
+            private global::System.Data.DataColumn columnCD_DEP_CC;
+            
+            private global::System.Data.DataColumn columnNM_DEP_CC;
+            
+            private global::System.Data.DataColumn columnCD_DEP4BAL_CC;
+            
+            private global::System.Data.DataColumn columnCD_ACCT_CC;
+            
+            private global::System.Data.DataColumn columnNM_ACCT_CC;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT_CC_ORG;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT_CC;
+            
+            private global::System.Data.DataColumn columnNM_AUXACCT_CC;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT4BAL_CC;
+            
+            private global::System.Data.DataColumn columnCD_CSTM4BAL_CC;
+            
+            private global::System.Data.DataColumn columnSEQ_ACCTDIMGR_CC1;
+            
+            private global::System.Data.DataColumn columnCD_ACCTDIM_CC1;
+            
+            private global::System.Data.DataColumn columnSEQ_ACCTDIMGR_CC2;
+            
+            private global::System.Data.DataColumn columnCD_ACCTDIM_CC2;
+            
+            private global::System.Data.DataColumn columnSEQ_ACCTDIMGR_CC3;
+            
+            private global::System.Data.DataColumn columnCD_ACCTDIM_CC3;
+            
+            private global::System.Data.DataColumn columnCNT_JOURDEPBD_CC;
+            
+            private global::System.Data.DataColumn columnCD_PROJ_CC;
+            
+            private global::System.Data.DataColumn columnCD_CSTM_ORG;
+            
+            private global::System.Data.DataColumn columnCD_CSTM;
+            
+            private global::System.Data.DataColumn columnNM_CSTM_ORG;
+            
+            private global::System.Data.DataColumn columnNM_CSTM;
+            
+            private global::System.Data.DataColumn columnCMTXRATE_ORG;
+            
+            private global::System.Data.DataColumn columnCMTXRATE;
+            
+            private global::System.Data.DataColumn columnCHNO;
+            
+            private global::System.Data.DataColumn columnCAT_PURDAY;
+            
+            private global::System.Data.DataColumn columnYMD_PURDAY1;
+            
+            private global::System.Data.DataColumn columnYMD_PURDAY2;
+            
+            private global::System.Data.DataColumn columnRMK_JOUR;
+            
+            private global::System.Data.DataColumn columnFUND_ORG;
+            
+            private global::System.Data.DataColumn columnFUND;
+            
+            private global::System.Data.DataColumn columnFUNDBD_ORG;
+            
+            private global::System.Data.DataColumn columnFUNDBD;
+            
+            private global::System.Data.DataColumn columnAMNT_TR;
+            
+            private global::System.Data.DataColumn columnAMNT_CMTX_ORG;
+            
+            private global::System.Data.DataColumn columnAMNT_CMTX;
+            
+            private global::System.Data.DataColumn columnIS_AUTOCALCCMTX;
+            
+            private global::System.Data.DataColumn columnIS_OCR_CMTXJOUR;
+            
+            private global::System.Data.DataColumn columnIS_OCR_DC_CMTXJOUR;
+            
+            private global::System.Data.DataColumn columnCD_CMTXACCT;
+            
+            private global::System.Data.DataColumn columnNM_CMTXACCT;
+            
+            private global::System.Data.DataColumn columnCD_CMTXAUXACCT;
+            
+            private global::System.Data.DataColumn columnNM_CMTXAUXACCT;
+            
+            private global::System.Data.DataColumn columnYMDHMS_INP;
+            
+            private global::System.Data.DataColumn columnYMDHMS_DEL;
+            
+            private global::System.Data.DataColumn columnSEQ_CPJOUR;
+            
+            private global::System.Data.DataColumn columnIS_REDUCE_CMTXRATE_ORG;
+            
+            private global::System.Data.DataColumn columnIS_REDUCE_CMTXRATE;
+            
+            private F_W_JOURRowChangeEventHandler sl;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event F_W_JOURRowChangeEventHandler F_W_JOURRowChanged;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_W_JOURDataTable() {
+                this.TableName = "F_W_JOUR";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event F_W_JOURRowChangeEventHandler F_W_JOURRowDeleted {
@@ -267,6 +555,124 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistPtoPDataUtilityWebService {
                 this.columnSEQ_CPJOUR = base.Columns["SEQ_CPJOUR"];
                 this.columnIS_REDUCE_CMTXRATE_ORG = base.Columns["IS_REDUCE_CMTXRATE_ORG"];
                 this.columnIS_REDUCE_CMTXRATE = base.Columns["IS_REDUCE_CMTXRATE"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sl != null)) {
+                    this.sl(this, new F_W_JOURRowChangeEvent(((F_W_JOURRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                RegistPtoPDataUtilityDataSet ds = new RegistPtoPDataUtilityDataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "F_W_JOURDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class F_W_JOURRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal F_W_JOURRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class F_W_JOURRowChangeEvent : global::System.EventArgs {
+            
+            private F_W_JOURRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_W_JOURRowChangeEvent(F_W_JOURRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_W_JOURRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

@@ -5,7 +5,142 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     
     public partial class RegistSlipControlDataSet : System.Data.DataSet {
 
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void F_T_JOURRowChangeEventHandler(object sender, F_T_JOURRowChangeEvent e);
+        
         public partial class F_T_JOURDataTable : System.Data.DataTable, System.Collections.IEnumerable {
+            
+            private System.Data.DataColumn columnIS_CPJOUR;
+            
+            private System.Data.DataColumn columnYMD_TR;
+            
+            private System.Data.DataColumn columnIS_CLOSED;
+            
+            private System.Data.DataColumn columnIS_NETCMTX;
+            
+            private System.Data.DataColumn columnIS_APPROVED;
+            
+            private System.Data.DataColumn columnNM_APPROVEDUSER;
+            
+            private System.Data.DataColumn columnIS_TCLADJ;
+            
+            private System.Data.DataColumn columnIS_TCLADJREVERS;
+            
+            private System.Data.DataColumn columnIS_ADDLASTMONTH;
+            
+            private System.Data.DataColumn columnIS_CANXFER;
+            
+            private System.Data.DataColumn columnIS_GLDISP_DC;
+            
+            private System.Data.DataColumn columnSEQ_JOURINPSTYLE;
+            
+            private System.Data.DataColumn columnSEQ_JOURDISPSTYLE;
+            
+            private System.Data.DataColumn columnNO_INP;
+            
+            private System.Data.DataColumn columnAUXJOURNO;
+            
+            private System.Data.DataColumn columnINITWD_COOPSYS;
+            
+            private System.Data.DataColumn columnCD_AUTOJOUR;
+            
+            private System.Data.DataColumn columnVOUNO;
+            
+            private System.Data.DataColumn columnYMD_INP_DISP;
+            
+            private System.Data.DataColumn columnNM_INPUSER;
+            
+            private System.Data.DataColumn columnTPTN;
+            
+            private System.Data.DataColumn columnTBPTN;
+            
+            private System.Data.DataColumn columnCD_ACCT_DC;
+            
+            private System.Data.DataColumn columnNM_ACCT_DC;
+            
+            private System.Data.DataColumn columnCD_AUXACCT_DC;
+            
+            private System.Data.DataColumn columnNM_AUXACCT_DC;
+            
+            private System.Data.DataColumn columnCD_ACCT_CC;
+            
+            private System.Data.DataColumn columnNM_ACCT_CC;
+            
+            private System.Data.DataColumn columnCD_AUXACCT_CC;
+            
+            private System.Data.DataColumn columnNM_AUXACCT_CC;
+            
+            private System.Data.DataColumn columnCD_CSTM;
+            
+            private System.Data.DataColumn columnNM_CSTM;
+            
+            private System.Data.DataColumn columnCMTXRATE;
+            
+            private System.Data.DataColumn columnCHNO;
+            
+            private System.Data.DataColumn columnCAT_PURDAY;
+            
+            private System.Data.DataColumn columnYMD_PURDAY1;
+            
+            private System.Data.DataColumn columnYMD_PURDAY2;
+            
+            private System.Data.DataColumn columnRMK_JOUR;
+            
+            private System.Data.DataColumn columnFUND;
+            
+            private System.Data.DataColumn columnFUNDBD;
+            
+            private System.Data.DataColumn columnAMNT_TR;
+            
+            private System.Data.DataColumn columnAMNT_CMTX;
+            
+            private System.Data.DataColumn columnIS_AUTOCALCCMTX;
+            
+            private System.Data.DataColumn columnIS_OCR_CMTXJOUR;
+            
+            private System.Data.DataColumn columnJOURNO;
+            
+            private System.Data.DataColumn columnJOURNO_READ;
+            
+            private System.Data.DataColumn columnIS_PREUSESYSTEM;
+            
+            private System.Data.DataColumn columnSEQ_JOUR;
+            
+            private System.Data.DataColumn columnPAGENO;
+            
+            private System.Data.DataColumn columnSEQ_CPJOUR;
+            
+            private System.Data.DataColumn columnPOS_DISP_CPJOUR;
+            
+            private System.Data.DataColumn columnIS_ESFAUTOJOUR;
+            
+            private System.Data.DataColumn columnIS_REDUCE_CMTXRATE;
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_T_JOURDataTable() {
+                this.TableName = "F_T_JOUR";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal F_T_JOURDataTable(System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event F_T_JOURRowChangeEventHandler F_T_JOURRowChanged;
@@ -365,6 +500,73 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override System.Type GetRowType() {
                 return typeof(F_T_JOURRow);
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.F_T_JOURRowChanged != null)) {
+                    this.F_T_JOURRowChanged(this, new F_T_JOURRowChangeEvent(((F_T_JOURRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.F_T_JOURRowDeleting != null)) {
+                    this.F_T_JOURRowDeleting(this, new F_T_JOURRowChangeEvent(((F_T_JOURRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.F_T_JOURRowDeleted != null)) {
+                    this.F_T_JOURRowDeleted(this, new F_T_JOURRowChangeEvent(((F_T_JOURRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        public partial class F_T_JOURRow : System.Data.DataRow {
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal F_T_JOURRow(System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class F_T_JOURRowChangeEvent : System.EventArgs {
+            
+            private F_T_JOURRow eventRow;
+            
+            private System.Data.DataRowAction eventAction;
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_T_JOURRowChangeEvent(F_T_JOURRow row, System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_T_JOURRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

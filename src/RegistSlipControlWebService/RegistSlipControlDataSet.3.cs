@@ -11,10 +11,141 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class RegistSlipControlDataSet : System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void F_W_PAYJOURRowChangeEventHandler(object sender, F_W_PAYJOURRowChangeEvent e);
+        
         /// <summary>
         ///表示 F_W_PAYJOURDataTable 的类型化表。
         ///</summary>
         public partial class F_W_PAYJOURDataTable : global::System.Data.DataTable, System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnIS_CPJOUR;
+            
+            private global::System.Data.DataColumn columnSEQ_CPJOUR;
+            
+            private global::System.Data.DataColumn columnYMD_TR;
+            
+            private global::System.Data.DataColumn columnIS_CLOSED;
+            
+            private global::System.Data.DataColumn columnIS_NETCMTX;
+            
+            private global::System.Data.DataColumn columnIS_APPROVED;
+            
+            private global::System.Data.DataColumn columnNM_APPROVEDUSER;
+            
+            private global::System.Data.DataColumn columnIS_TCLADJ;
+            
+            private global::System.Data.DataColumn columnIS_TCLADJREVERS;
+            
+            private global::System.Data.DataColumn columnIS_ADDLASTMONTH;
+            
+            private global::System.Data.DataColumn columnIS_CANXFER;
+            
+            private global::System.Data.DataColumn columnIS_GLDISP_DC;
+            
+            private global::System.Data.DataColumn columnSEQ_JOURINPSTYLE;
+            
+            private global::System.Data.DataColumn columnSEQ_JOURDISPSTYLE;
+            
+            private global::System.Data.DataColumn columnNO_INP;
+            
+            private global::System.Data.DataColumn columnJOURNO_ORG;
+            
+            private global::System.Data.DataColumn columnAUXJOURNO;
+            
+            private global::System.Data.DataColumn columnINITWD_COOPSYS;
+            
+            private global::System.Data.DataColumn columnJOURNO_READ;
+            
+            private global::System.Data.DataColumn columnCD_AUTOJOUR;
+            
+            private global::System.Data.DataColumn columnVOUNO;
+            
+            private global::System.Data.DataColumn columnYMD_INP_DISP;
+            
+            private global::System.Data.DataColumn columnNM_INPUSER;
+            
+            private global::System.Data.DataColumn columnTPTN_ORG;
+            
+            private global::System.Data.DataColumn columnTBPTN_ORG;
+            
+            private global::System.Data.DataColumn columnCD_ACCT_DC;
+            
+            private global::System.Data.DataColumn columnNM_ACCT_DC;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT_DC_ORG;
+            
+            private global::System.Data.DataColumn columnNM_AUXACCT_DC;
+            
+            private global::System.Data.DataColumn columnCD_ACCT_CC;
+            
+            private global::System.Data.DataColumn columnNM_ACCT_CC;
+            
+            private global::System.Data.DataColumn columnCD_AUXACCT_CC_ORG;
+            
+            private global::System.Data.DataColumn columnNM_AUXACCT_CC;
+            
+            private global::System.Data.DataColumn columnCD_CSTM_ORG;
+            
+            private global::System.Data.DataColumn columnNM_CSTM_ORG;
+            
+            private global::System.Data.DataColumn columnCMTXRATE_ORG;
+            
+            private global::System.Data.DataColumn columnCHNO;
+            
+            private global::System.Data.DataColumn columnCAT_PURDAY;
+            
+            private global::System.Data.DataColumn columnYMD_PURDAY1;
+            
+            private global::System.Data.DataColumn columnYMD_PURDAY2;
+            
+            private global::System.Data.DataColumn columnRMK_JOUR;
+            
+            private global::System.Data.DataColumn columnFUND_ORG;
+            
+            private global::System.Data.DataColumn columnFUNDBD_ORG;
+            
+            private global::System.Data.DataColumn columnAMNT_TR;
+            
+            private global::System.Data.DataColumn columnAMNT_CMTX_ORG;
+            
+            private global::System.Data.DataColumn columnIS_AUTOCALCCMTX;
+            
+            private global::System.Data.DataColumn columnIS_OCR_CMTXJOUR;
+            
+            private global::System.Data.DataColumn columnIS_UNSETTLEDTAXPTN;
+            
+            private global::System.Data.DataColumn columnSEQ_JOURLOG;
+            
+            private global::System.Data.DataColumn columnCAT_PAYINPPURDAY;
+            
+            private global::System.Data.DataColumn columnIS_REDUCE_CMTXRATE_ORG;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_W_PAYJOURDataTable() {
+                this.TableName = "F_W_PAYJOUR";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal F_W_PAYJOURDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
             
             /// <summary>
             /// This event is raised before a row is removed. A handler that throws stops the
@@ -451,6 +582,64 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
                 // DataTable uses this type when it creates row arrays, for example for Select
                 // results. It must name the same class that NewRowFromBuilder creates.
                 return typeof(F_W_PAYJOURRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.F_W_PAYJOURRowDeleting != null)) {
+                    this.F_W_PAYJOURRowDeleting(this, new F_W_PAYJOURRowChangeEvent(((F_W_PAYJOURRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.F_W_PAYJOURRowDeleted != null)) {
+                    this.F_W_PAYJOURRowDeleted(this, new F_W_PAYJOURRowChangeEvent(((F_W_PAYJOURRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        public partial class F_W_PAYJOURRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal F_W_PAYJOURRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class F_W_PAYJOURRowChangeEvent : global::System.EventArgs {
+            
+            private F_W_PAYJOURRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_W_PAYJOURRowChangeEvent(F_W_PAYJOURRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public F_W_PAYJOURRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

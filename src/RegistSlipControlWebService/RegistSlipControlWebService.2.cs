@@ -1681,4 +1681,32 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
+    public enum SlipKind {
+        
+        Normal,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
+    public enum FspUpdateCategory {
+        
+        None,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
+    public enum RegistSlipControlExceptionType {
+        
+        None,
+        
+        NoUpdateData,
+        
+        SlipNotFound,
+    }
 }

@@ -3,7 +3,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class SpecifyUnsettledDensaiSlipUpdateData {
         
         private int seqDensaiTRField;
@@ -154,7 +154,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class RegistDensaiSlipDetailUpdateData {
         
         private string densaiNoField;
@@ -305,7 +305,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class RegistDensaiSlipUpdateData {
         
         private int seqDensaiTRField;
@@ -401,7 +401,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class DensaiSlipUpdateData {
         
         private RegistDensaiSlipUpdateData registDensaiSlipUpdateDataField;
@@ -442,7 +442,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class SpecifyUnsettledDraftSlipUpdateData {
         
         private int seqDraftTRField;
@@ -571,7 +571,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class RegistDraftSlipDetailUpdateData {
         
         private string draftNoField;
@@ -612,7 +612,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class RegistDraftSlipUpdateData {
         
         private int seqDraftTRField;
@@ -763,7 +763,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.co.jp/Fxn/")]
     public class DraftSlipUpdateData {
         
         private RegistDraftSlipUpdateData registDraftSlipUpdateDataField;

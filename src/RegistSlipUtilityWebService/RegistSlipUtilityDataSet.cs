@@ -13,6 +13,59 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
 
         #region F_C_DEP
 
+        [Serializable]
+        [XmlSchemaProvider("GetTypedTableSchema")]
+        public partial class F_C_DEPDataTable : DataTable, IEnumerable {
+
+            private DataColumn columnIS_USEDEP;
+            private DataColumn columnIS_USEDEPTPTN;
+
+            private F_C_DEPRowChangeEventHandler aav;
+            private F_C_DEPRowChangeEventHandler aaw;
+            private F_C_DEPRowChangeEventHandler aax;
+            private F_C_DEPRowChangeEventHandler aay;
+
+            public F_C_DEPDataTable() {
+                TableName = "F_C_DEP";
+                BeginInit();
+                InitClass();
+                EndInit();
+            }
+
+            internal F_C_DEPDataTable(DataTable table) {
+                TableName = table.TableName;
+                if (table.CaseSensitive != table.DataSet.CaseSensitive) {
+                    CaseSensitive = table.CaseSensitive;
+                }
+                if (table.Locale.ToString() != table.DataSet.Locale.ToString()) {
+                    Locale = table.Locale;
+                }
+                if (table.Namespace != table.DataSet.Namespace) {
+                    Namespace = table.Namespace;
+                }
+                Prefix = table.Prefix;
+                MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public event F_C_DEPRowChangeEventHandler F_C_DEPRowChanging {
+                add {
+                    aav += value;
+                }
+                remove {
+                    aav -= value;
+                }
+            }
+
+            public event F_C_DEPRowChangeEventHandler F_C_DEPRowChanged {
+                add {
+                    aaw += value;
+                }
+                remove {
+                    aaw -= value;
+                }
+            }
+        }
+
         public partial class F_C_DEPDataTable {
 
             public event F_C_DEPRowChangeEventHandler F_C_DEPRowDeleting {
@@ -211,6 +264,37 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
                 }
                 xs.Add(dataSetSchema);
                 return type;
+            }
+        }
+
+        public delegate void F_C_DEPRowChangeEventHandler(object sender, F_C_DEPRowChangeEvent e);
+
+        public class F_C_DEPRow : DataRow {
+
+            internal F_C_DEPRow(DataRowBuilder rb) : base(rb) {
+            }
+        }
+
+        public class F_C_DEPRowChangeEvent : EventArgs {
+
+            private F_C_DEPRow eventRow;
+            private DataRowAction eventAction;
+
+            public F_C_DEPRowChangeEvent(F_C_DEPRow row, DataRowAction action) {
+                eventRow = row;
+                eventAction = action;
+            }
+
+            public F_C_DEPRow Row {
+                get {
+                    return eventRow;
+                }
+            }
+
+            public DataRowAction Action {
+                get {
+                    return eventAction;
+                }
             }
         }
 
@@ -431,6 +515,153 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
                 columnIS_USER = Columns["IS_USER"];
                 columnIS_USER_TCLADJ = Columns["IS_USER_TCLADJ"];
                 columnIS_USERJOURNOINP_TCLADJ = Columns["IS_USERJOURNOINP_TCLADJ"];
+            }
+
+            private void InitClass() {
+                columnIS_SYSTEMJOURNOINP = new DataColumn("IS_SYSTEMJOURNOINP", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_SYSTEMJOURNOINP);
+                columnIS_USERJOURNOINP = new DataColumn("IS_USERJOURNOINP", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_USERJOURNOINP);
+                columnIS_SYSTEM = new DataColumn("IS_SYSTEM", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_SYSTEM);
+                columnIS_SYSTEM_TCLADJ = new DataColumn("IS_SYSTEM_TCLADJ", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_SYSTEM_TCLADJ);
+                columnIS_SYSTEMJOURNOINP_TCLADJ = new DataColumn("IS_SYSTEMJOURNOINP_TCLADJ", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_SYSTEMJOURNOINP_TCLADJ);
+                columnIS_USER = new DataColumn("IS_USER", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_USER);
+                columnIS_USER_TCLADJ = new DataColumn("IS_USER_TCLADJ", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_USER_TCLADJ);
+                columnIS_USERJOURNOINP_TCLADJ = new DataColumn("IS_USERJOURNOINP_TCLADJ", typeof(decimal), null, MappingType.Element);
+                Columns.Add(columnIS_USERJOURNOINP_TCLADJ);
+                columnIS_SYSTEMJOURNOINP.AllowDBNull = false;
+                columnIS_USERJOURNOINP.AllowDBNull = false;
+                columnIS_SYSTEM.AllowDBNull = false;
+                columnIS_SYSTEM_TCLADJ.AllowDBNull = false;
+                columnIS_SYSTEMJOURNOINP_TCLADJ.AllowDBNull = false;
+                columnIS_USER.AllowDBNull = false;
+                columnIS_USER_TCLADJ.AllowDBNull = false;
+                columnIS_USERJOURNOINP_TCLADJ.AllowDBNull = false;
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new F_C_JOURNORow(builder);
+            }
+
+            protected override Type GetRowType() {
+                return typeof(F_C_JOURNORow);
+            }
+
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if (aba != null) {
+                    aba(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if (aaz != null) {
+                    aaz(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if (abc != null) {
+                    abc(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if (abb != null) {
+                    abb(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                }
+            }
+
+            public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
+                XmlSchemaComplexType type = new XmlSchemaComplexType();
+                XmlSchemaSequence sequence = new XmlSchemaSequence();
+                RegistSlipUtilityDataSet dataSet = new RegistSlipUtilityDataSet();
+                XmlSchemaAny anySchema = new XmlSchemaAny();
+                anySchema.Namespace = "http://www.w3.org/2001/XMLSchema";
+                anySchema.MinOccurs = 0m;
+                anySchema.MaxOccurs = decimal.MaxValue;
+                anySchema.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(anySchema);
+                XmlSchemaAny anyDiffgram = new XmlSchemaAny();
+                anyDiffgram.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                anyDiffgram.MinOccurs = 1m;
+                anyDiffgram.ProcessContents = XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(anyDiffgram);
+                XmlSchemaAttribute namespaceAttribute = new XmlSchemaAttribute();
+                namespaceAttribute.Name = "namespace";
+                namespaceAttribute.FixedValue = dataSet.Namespace;
+                type.Attributes.Add(namespaceAttribute);
+                XmlSchemaAttribute tableTypeAttribute = new XmlSchemaAttribute();
+                tableTypeAttribute.Name = "tableTypeName";
+                tableTypeAttribute.FixedValue = "F_C_JOURNODataTable";
+                type.Attributes.Add(tableTypeAttribute);
+                type.Particle = sequence;
+                XmlSchema dataSetSchema = dataSet.GetSchemaSerializable();
+                if (xs.Contains(dataSetSchema.TargetNamespace)) {
+                    MemoryStream ownStream = new MemoryStream();
+                    MemoryStream otherStream = new MemoryStream();
+                    try {
+                        dataSetSchema.Write(ownStream);
+                        foreach (XmlSchema schema in xs.Schemas(dataSetSchema.TargetNamespace)) {
+                            otherStream.SetLength(0L);
+                            schema.Write(otherStream);
+                            if (ownStream.Length == otherStream.Length) {
+                                ownStream.Position = 0L;
+                                otherStream.Position = 0L;
+                                while (ownStream.Position != ownStream.Length
+                                    && ownStream.ReadByte() == otherStream.ReadByte()) {
+                                }
+                                if (ownStream.Position == ownStream.Length) {
+                                    return type;
+                                }
+                            }
+                        }
+                    } finally {
+                        ownStream.Close();
+                        otherStream.Close();
+                    }
+                }
+                xs.Add(dataSetSchema);
+                return type;
+            }
+        }
+
+        public delegate void F_C_JOURNORowChangeEventHandler(object sender, F_C_JOURNORowChangeEvent e);
+
+        public class F_C_JOURNORow : DataRow {
+
+            internal F_C_JOURNORow(DataRowBuilder rb) : base(rb) {
+            }
+        }
+
+        public class F_C_JOURNORowChangeEvent : EventArgs {
+
+            private F_C_JOURNORow eventRow;
+            private DataRowAction eventAction;
+
+            public F_C_JOURNORowChangeEvent(F_C_JOURNORow row, DataRowAction action) {
+                eventRow = row;
+                eventAction = action;
+            }
+
+            public F_C_JOURNORow Row {
+                get {
+                    return eventRow;
+                }
+            }
+
+            public DataRowAction Action {
+                get {
+                    return eventAction;
+                }
             }
         }
 

@@ -132,4 +132,12 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://selrotec.example/Fxn/")]
+    public enum JourDicGroupExclusiveAccessControlReturnType {
+        
+        Success,
+    }
 }
