@@ -47,6 +47,10 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
                 MinimumCapacity = table.MinimumCapacity;
             }
 
+            protected F_C_DEPDataTable(SerializationInfo info, StreamingContext context) : base(info, context) {
+                InitVars();
+            }
+
             public event F_C_DEPRowChangeEventHandler F_C_DEPRowChanging {
                 add {
                     aav += value;

@@ -167,5 +167,12 @@ namespace SELROTEC.NorteMex.Fxn.Client.SelectAccountWebService {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("SelectAccountDataSet")]
     public partial class SelectAccountDataSet : System.Data.DataSet {
+        
+        public SelectAccountDataSet() {
+        }
+        
+        protected SelectAccountDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context) {
+        }
     }
 }

@@ -584,5 +584,12 @@ namespace SELROTEC.NorteMex.Fxn.Client.SelectBackupWebService {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("SelectBackupDataSet")]
     public partial class SelectBackupDataSet : System.Data.DataSet {
+        
+        public SelectBackupDataSet() {
+        }
+        
+        protected SelectBackupDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context) {
+        }
     }
 }

@@ -17,6 +17,7 @@ public class SelectAccountWebServiceTests {
         DataTable accounts = this.standIn.Accounts().GetSelectAccount().Tables["F_M_ACCT"];
         Assert.Equal(3, accounts.Rows.Count);
         Assert.Equal("Sales", accounts.Select("CD_ACCT = '511'")[0]["NM_ACCT"]);
+        Assert.Equal(3, TypedDataSetTests.BinaryRoundTrip(accounts.DataSet).Tables["F_M_ACCT"].Rows.Count);
     }
 
     [Fact]

@@ -18,6 +18,7 @@ public class SelectBackupWebServiceTests {
         SelectBackupDataSet data = this.standIn.Backups().GetSelectBackupData();
         Assert.Equal(2, data.Tables["F_M_CPNY"].Rows.Count);
         Assert.Equal("FXN0002", data.Tables["F_M_CPNY"].Rows[1]["NM_DB"]);
+        Assert.Equal("FXN0002", TypedDataSetTests.BinaryRoundTrip(data).Tables["F_M_CPNY"].Rows[1]["NM_DB"]);
     }
 
     [Fact]

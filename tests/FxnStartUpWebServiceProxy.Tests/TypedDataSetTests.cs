@@ -18,6 +18,14 @@ public class TypedDataSetTests {
         return (T)serializer.Deserialize(new StringReader(text.ToString()));
     }
 
+    internal static T BinaryRoundTrip<T>(T value) {
+        BinaryFormatter formatter = new BinaryFormatter();
+        MemoryStream stream = new MemoryStream();
+        formatter.Serialize(stream, value);
+        stream.Position = 0;
+        return (T)formatter.Deserialize(stream);
+    }
+
     private static void Fill(DataRow row, int key) {
         foreach (DataColumn column in row.Table.Columns) {
             row[column] = column.DataType == typeof(string) ? (object)"" : Convert.ChangeType(0, column.DataType);
@@ -68,6 +76,7 @@ public class TypedDataSetTests {
         dataSet.F_I_TPTN.Rows.Add("T1");
         dataSet.F_I_MCMTX.Rows.Add("T1");
         Assert.Equal("T1", dataSet.F_I_MCMTX.Rows[0].GetParentRow("FK_MCMTX_TPTN")["TPTN"]);
+        Assert.Equal("T1", ((RegistSlipUtilityDataSet)dataSet.Copy()).F_I_MCMTX.Rows[0]["TPTN"]);
 
         List<string> seen = new List<string>();
         RegistSlipUtilityDataSet.F_C_DEPDataTable departments = dataSet.F_C_DEP;
@@ -99,14 +108,12 @@ public class TypedDataSetTests {
         dataSet.F_C_JOURNO.AddF_C_JOURNORow(1m, 2m, 3m, 4m, 5m, 6m, 7m, 8m);
         Assert.Equal(1m, RoundTrip(dataSet).F_C_DEP.Rows[0]["IS_USEDEP"]);
 
-        BinaryFormatter formatter = new BinaryFormatter();
-        MemoryStream stream = new MemoryStream();
-        formatter.Serialize(stream, dataSet);
-        stream.Position = 0;
-        RegistSlipUtilityDataSet read = (RegistSlipUtilityDataSet)formatter.Deserialize(stream);
+        RegistSlipUtilityDataSet read = BinaryRoundTrip(dataSet);
         Assert.Equal(46, read.Tables.Count);
         Assert.IsType<RegistSlipUtilityDataSet.F_C_DEPRow>(read.F_C_DEP.Rows[0]);
         Assert.Equal(3m, read.F_C_JOURNO[0]["IS_SYSTEM"]);
+        dataSet.RemotingFormat = SerializationFormat.Binary;
+        Assert.Equal(2m, BinaryRoundTrip(dataSet).F_C_DEP.Rows[0]["IS_USEDEPTPTN"]);
     }
 
     [Fact]
@@ -128,6 +135,8 @@ public class TypedDataSetTests {
         alone.ImportRow(row);
         Assert.NotNull(RoundTrip(alone).FindBySEQ_JOURLOG(7));
         Assert.NotNull(((RegistPtoPDataUtilityDataSet.F_W_JOURDataTable)RoundTrip(dataSet).Tables["F_W_JOUR"]).FindBySEQ_JOURLOG(7));
+        Assert.NotNull(BinaryRoundTrip(alone).FindBySEQ_JOURLOG(7));
+        Assert.NotNull(((RegistPtoPDataUtilityDataSet.F_W_JOURDataTable)BinaryRoundTrip(dataSet).Tables["F_W_JOUR"]).FindBySEQ_JOURLOG(7));
         row.Delete();
         Assert.Equal(new[] { "changed Add", "deleted Delete" }, seen);
     }
