@@ -320,7 +320,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistPtoPDataUtilityWebService {
             
             private global::System.Data.DataColumn columnIS_REDUCE_CMTXRATE;
             
-            private F_W_JOURRowChangeEventHandler sl;
+            private F_W_JOURRowChangeEventHandler rowDeletedHandler;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event F_W_JOURRowChangeEventHandler F_W_JOURRowChanged;
@@ -361,10 +361,10 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistPtoPDataUtilityWebService {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event F_W_JOURRowChangeEventHandler F_W_JOURRowDeleted {
                 add {
-                    this.sl = ((F_W_JOURRowChangeEventHandler)(global::System.Delegate.Combine(this.sl, value)));
+                    this.rowDeletedHandler = ((F_W_JOURRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 remove {
-                    this.sl = ((F_W_JOURRowChangeEventHandler)(global::System.Delegate.Remove(this.sl, value)));
+                    this.rowDeletedHandler = ((F_W_JOURRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
@@ -610,8 +610,8 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistPtoPDataUtilityWebService {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.sl != null)) {
-                    this.sl(this, new F_W_JOURRowChangeEvent(((F_W_JOURRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new F_W_JOURRowChangeEvent(((F_W_JOURRow)(e.Row)), e.Action));
                 }
             }
             

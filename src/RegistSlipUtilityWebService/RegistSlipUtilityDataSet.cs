@@ -20,10 +20,10 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
             private DataColumn columnIS_USEDEP;
             private DataColumn columnIS_USEDEPTPTN;
 
-            private F_C_DEPRowChangeEventHandler aav;
-            private F_C_DEPRowChangeEventHandler aaw;
-            private F_C_DEPRowChangeEventHandler aax;
-            private F_C_DEPRowChangeEventHandler aay;
+            private F_C_DEPRowChangeEventHandler rowChangingHandler;
+            private F_C_DEPRowChangeEventHandler rowChangedHandler;
+            private F_C_DEPRowChangeEventHandler rowDeletingHandler;
+            private F_C_DEPRowChangeEventHandler rowDeletedHandler;
 
             public F_C_DEPDataTable() {
                 TableName = "F_C_DEP";
@@ -53,19 +53,19 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
 
             public event F_C_DEPRowChangeEventHandler F_C_DEPRowChanging {
                 add {
-                    aav += value;
+                    rowChangingHandler += value;
                 }
                 remove {
-                    aav -= value;
+                    rowChangingHandler -= value;
                 }
             }
 
             public event F_C_DEPRowChangeEventHandler F_C_DEPRowChanged {
                 add {
-                    aaw += value;
+                    rowChangedHandler += value;
                 }
                 remove {
-                    aaw -= value;
+                    rowChangedHandler -= value;
                 }
             }
         }
@@ -74,19 +74,19 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
 
             public event F_C_DEPRowChangeEventHandler F_C_DEPRowDeleting {
                 add {
-                    aax += value;
+                    rowDeletingHandler += value;
                 }
                 remove {
-                    aax -= value;
+                    rowDeletingHandler -= value;
                 }
             }
 
             public event F_C_DEPRowChangeEventHandler F_C_DEPRowDeleted {
                 add {
-                    aay += value;
+                    rowDeletedHandler += value;
                 }
                 remove {
-                    aay -= value;
+                    rowDeletedHandler -= value;
                 }
             }
 
@@ -162,29 +162,29 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
             /// </summary>
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if (aaw != null) {
-                    aaw(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
+                if (rowChangedHandler != null) {
+                    rowChangedHandler(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if (aav != null) {
-                    aav(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
+                if (rowChangingHandler != null) {
+                    rowChangingHandler(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if (aay != null) {
-                    aay(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
+                if (rowDeletedHandler != null) {
+                    rowDeletedHandler(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if (aax != null) {
-                    aax(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
+                if (rowDeletingHandler != null) {
+                    rowDeletingHandler(this, new F_C_DEPRowChangeEvent((F_C_DEPRow)e.Row, e.Action));
                 }
             }
 
@@ -319,10 +319,10 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
             private DataColumn columnIS_USER_TCLADJ;
             private DataColumn columnIS_USERJOURNOINP_TCLADJ;
 
-            private F_C_JOURNORowChangeEventHandler aaz;
-            private F_C_JOURNORowChangeEventHandler aba;
-            private F_C_JOURNORowChangeEventHandler abb;
-            private F_C_JOURNORowChangeEventHandler abc;
+            private F_C_JOURNORowChangeEventHandler rowChangingHandler;
+            private F_C_JOURNORowChangeEventHandler rowChangedHandler;
+            private F_C_JOURNORowChangeEventHandler rowDeletingHandler;
+            private F_C_JOURNORowChangeEventHandler rowDeletedHandler;
 
             public F_C_JOURNODataTable() {
                 TableName = "F_C_JOURNO";
@@ -430,37 +430,37 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
 
             public event F_C_JOURNORowChangeEventHandler F_C_JOURNORowChanging {
                 add {
-                    aaz += value;
+                    rowChangingHandler += value;
                 }
                 remove {
-                    aaz -= value;
+                    rowChangingHandler -= value;
                 }
             }
 
             public event F_C_JOURNORowChangeEventHandler F_C_JOURNORowChanged {
                 add {
-                    aba += value;
+                    rowChangedHandler += value;
                 }
                 remove {
-                    aba -= value;
+                    rowChangedHandler -= value;
                 }
             }
 
             public event F_C_JOURNORowChangeEventHandler F_C_JOURNORowDeleting {
                 add {
-                    abb += value;
+                    rowDeletingHandler += value;
                 }
                 remove {
-                    abb -= value;
+                    rowDeletingHandler -= value;
                 }
             }
 
             public event F_C_JOURNORowChangeEventHandler F_C_JOURNORowDeleted {
                 add {
-                    abc += value;
+                    rowDeletedHandler += value;
                 }
                 remove {
-                    abc -= value;
+                    rowDeletedHandler -= value;
                 }
             }
 
@@ -558,29 +558,29 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
 
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if (aba != null) {
-                    aba(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                if (rowChangedHandler != null) {
+                    rowChangedHandler(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if (aaz != null) {
-                    aaz(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                if (rowChangingHandler != null) {
+                    rowChangingHandler(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if (abc != null) {
-                    abc(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                if (rowDeletedHandler != null) {
+                    rowDeletedHandler(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if (abb != null) {
-                    abb(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
+                if (rowDeletingHandler != null) {
+                    rowDeletingHandler(this, new F_C_JOURNORowChangeEvent((F_C_JOURNORow)e.Row, e.Action));
                 }
             }
 
