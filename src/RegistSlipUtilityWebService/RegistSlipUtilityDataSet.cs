@@ -68,9 +68,6 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipUtilityWebService {
                     rowChangedHandler -= value;
                 }
             }
-        }
-
-        public partial class F_C_DEPDataTable {
 
             public event F_C_DEPRowChangeEventHandler F_C_DEPRowDeleting {
                 add {
