@@ -25,7 +25,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistPtoPDataUtilityWebService {
             private void InitClass() {
                 this.columnSEQ_JOURLOG = new global::System.Data.DataColumn("SEQ_JOURLOG", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSEQ_JOURLOG);
-                // The IS_ flag columns are decimal, not bool. Tests must compare with decimal
+                // The IS_ flag columns are decimal, not bool. Callers must compare with decimal
                 // values such as 0m, and a bool cannot be assigned to them.
                 this.columnIS_DELETED = new global::System.Data.DataColumn("IS_DELETED", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIS_DELETED);
@@ -394,11 +394,11 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistPtoPDataUtilityWebService {
                 // for them. Every other column also forbids nulls but has no default. Each of
                 // those must be assigned before the row is added, or Add throws
                 // NoNullAllowedException.
-                this.columnIS_REDUCE_CMTXRATE_ORG.DefaultValue = ((decimal)(((decimal)(0))));
+                this.columnIS_REDUCE_CMTXRATE_ORG.DefaultValue = ((decimal)(0));
                 this.columnIS_REDUCE_CMTXRATE.AllowDBNull = false;
                 // This keeps the same default of 0m as its _ORG counterpart above. If one default
                 // changes without the other, a fresh row starts with the pair disagreeing.
-                this.columnIS_REDUCE_CMTXRATE.DefaultValue = ((decimal)(((decimal)(0))));
+                this.columnIS_REDUCE_CMTXRATE.DefaultValue = ((decimal)(0));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
