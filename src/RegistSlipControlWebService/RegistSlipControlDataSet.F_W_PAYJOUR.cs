@@ -15,7 +15,7 @@ namespace SELROTEC.NorteMex.Fxn.Client.RegistSlipControlWebService {
         public delegate void F_W_PAYJOURRowChangeEventHandler(object sender, F_W_PAYJOURRowChangeEvent e);
         
         /// <summary>
-        ///表示 F_W_PAYJOURDataTable 的类型化表。
+        ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class F_W_PAYJOURDataTable : global::System.Data.DataTable, System.Collections.IEnumerable {
             
